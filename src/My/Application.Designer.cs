@@ -282,3 +282,55 @@ namespace WindowsApplication1.My {
         }
     }
 }
+
+namespace WindowsApplication1.My {
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal partial class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase {
+        
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public MyApplication() : base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows) {
+            this.IsSingleInstance = false;
+            this.EnableVisualStyles = true;
+            this.SaveMySettingsOnExit = true;
+            this.ShutdownStyle = global::Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;
+        }
+        
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        protected override void OnCreateMainForm() {
+            this.MainForm = global::WindowsApplication1.My.MyProject.Forms.Form1;
+        }
+        
+        [global::System.STAThreadAttribute()]
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static void Main(string[] Args) {
+            global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(UseCompatibleTextRendering);
+            global::WindowsApplication1.My.MyProject.Application.Run(Args);
+        }
+    }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal partial class MyComputer : global::Microsoft.VisualBasic.Devices.Computer {
+        
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public MyComputer() {
+        }
+    }
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::WindowsApplication1.My.MySettings Settings {
+            get {
+                return global::WindowsApplication1.My.MySettings.Default;
+            }
+        }
+    }
+}
