@@ -20,6 +20,7 @@ namespace WindowsApplication1
 		
 		private void Button1_Click(object sender, System.EventArgs e)
 		{
+			System.Net.WebResponse res = null;
 			try {
 				//Post送信する文字列を作成
 
@@ -46,7 +47,7 @@ namespace WindowsApplication1
 				reqStream.Close();
 
 				//サーバーからの応答を受信するためのWebResponseを取得
-				System.Net.WebResponse res = req.GetResponse();
+				res = req.GetResponse();
 				//応答データを受信するためのStreamを取得
 				System.IO.Stream resStream = res.GetResponseStream();
 				System.IO.StreamReader sr = new System.IO.StreamReader(resStream,enc);
@@ -115,6 +116,12 @@ namespace WindowsApplication1
 			}
 			catch (Exception ex) {
 				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "ｴﾗｰ発生");
+			}
+			finally {
+				//応答とそのStreamを閉じる
+				if (res != null) {
+					res.Close();
+				}
 			}
 		}
 	}
