@@ -83,25 +83,25 @@ namespace WindowsApplication1
 						int i = 0;
 					foreach(XElement q in wareHouseId.ToArray()) {
 						string wareName = XElement.Parse(q.ToString()).Value;
-                        if (string.Equals(wareName,Conversions.ToString(150))) {
+                        if (string.Equals(wareName,"150")) {
 						lblStock.Items.Add("東日本：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(110))) {
+						} else if (string.Equals(wareName,"110")) {
 						lblStock.Items.Add("西日本：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(190))) {
+						} else if (string.Equals(wareName,"190")) {
 						lblStock.Items.Add("札幌：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(130))) {
+						} else if (string.Equals(wareName,"130")) {
 						lblStock.Items.Add("千葉船橋：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(400))) {
+						} else if (string.Equals(wareName,"400")) {
 						lblStock.Items.Add("大阪八尾：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(170))) {
+						} else if (string.Equals(wareName,"170")) {
 						lblStock.Items.Add("福岡：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(440))) {
+						} else if (string.Equals(wareName,"440")) {
 						lblStock.Items.Add("沖縄：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(430))) {
+						} else if (string.Equals(wareName,"430")) {
 						lblStock.Items.Add("大阪貝塚：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(160))) {
+						} else if (string.Equals(wareName,"160")) {
 						lblStock.Items.Add("松山：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,Conversions.ToString(140))) {
+						} else if (string.Equals(wareName,"140")) {
 						lblStock.Items.Add("徳島：" + (string)stockvol[i]);
 						}
 						// The index advances even for unlisted warehouse IDs, which keeps the
