@@ -82,7 +82,7 @@ namespace WindowsApplication1
 				XElement[] stockvol = stockVolume.ToArray();
 						int i = 0;
 					foreach(XElement q in wareHouseId.ToArray()) {
-						string wareName = XElement.Parse(q.ToString()).Value;
+						string wareName = q.Value;
                         if (string.Equals(wareName,"150")) {
 						lblStock.Items.Add("東日本：" + (string)stockvol[i]);
 						} else if (string.Equals(wareName,"110")) {
