@@ -28,7 +28,7 @@ namespace WindowsApplication1
 				string postDataStr ="buyerId=" + "sampleuser" + "&JANCD=" + "4562192570939" +  "&passWord=" + "YOUR_PASSWORD";
 				// ASCII encoding fits only because every field here is plain ASCII; non-ASCII
 				// input would be lost, and the values are not URL-encoded.
-				byte[] buyerID = Encoding.ASCII.GetBytes(postDataStr);
+				byte[] postDataBytes = Encoding.ASCII.GetBytes(postDataStr);
 
 				Uri u = new Uri("http://localhost:50786/API/stock-answer.aspx");
 
@@ -40,10 +40,10 @@ namespace WindowsApplication1
 				req.ContentType = "application/x-www-form-urlencoded";
                 // ContentLength must be set before GetRequestStream and must equal the bytes
                 // written.
-                req.ContentLength = buyerID.Length;
+                req.ContentLength = postDataBytes.Length;
 
 				System.IO.Stream reqStream = req.GetRequestStream();
-				reqStream.Write(buyerID, 0,buyerID.Length);
+				reqStream.Write(postDataBytes, 0,postDataBytes.Length);
 				reqStream.Close();
 
 				//サーバーからの応答を受信するためのWebResponseを取得
