@@ -51,57 +51,57 @@ namespace WindowsApplication1
 				//応答データを受信するためのStreamを取得
 				System.IO.Stream resStream = res.GetResponseStream();
 				System.IO.StreamReader sr = new System.IO.StreamReader(resStream,enc);
-				string Xml1 = sr.ReadToEnd();
+				string answerXml = sr.ReadToEnd();
 
-                System.Xml.Linq.XElement resource = System.Xml.Linq.XElement.Parse(Xml1);
+                System.Xml.Linq.XElement answer = System.Xml.Linq.XElement.Parse(answerXml);
 				// A present but empty errorCode means success; a missing errorCode element throws
 				// and lands in the catch below as a message box.
-				if (resource.Element("errorCode").Value != "") {
-				MessageBox.Show("問合せエラー：" + resource.Element("errorCode").Value);
+				if (answer.Element("errorCode").Value != "") {
+				MessageBox.Show("問合せエラー：" + answer.Element("errorCode").Value);
 				} else {
 				// The list is cleared only on success, so after an error the previous result stays
 				// visible.
 				lblStock.Items.Clear();
 					//無在庫品
-					if (Conversions.ToDouble(resource.Element("returnStockCode").Value) == 1) {
+					if (Conversions.ToDouble(answer.Element("returnStockCode").Value) == 1) {
 					lblStockErr.Text = "メーカー直送品です";
 					//お取り寄せ
-					} else if (Conversions.ToDouble(resource.Element("returnStockCode").Value) == 2) {
+					} else if (Conversions.ToDouble(answer.Element("returnStockCode").Value) == 2) {
 					lblStockErr.Text = "お取り寄せ商品のため、日数がかかります";
 					//在庫数なし
-					} else if (Conversions.ToDouble(resource.Element("returnStockCode").Value) == 3) {
+					} else if (Conversions.ToDouble(answer.Element("returnStockCode").Value) == 3) {
 					lblStockErr.Text = "在庫切れ お問合せください";
 					} else  {
 					lblStockErr.Text = "";
 					// IDs and volumes are gathered as two separate lists and paired by position,
 					// so the nth wareHouseID must match the nth stockVolume; a warehouse missing
 					// its stockVolume would shift every later pairing or overrun stockvol.
-					var wareHouseId = from query in resource.Elements("wareHouse").Elements("wareHouseID") select query;
-                    var stockVolume = from query in resource.Elements("wareHouse").Elements("stockVolume") select query;
+					var wareHouseId = from query in answer.Elements("wareHouse").Elements("wareHouseID") select query;
+                    var stockVolume = from query in answer.Elements("wareHouse").Elements("stockVolume") select query;
 
 				XElement[] stockvol = stockVolume.ToArray();
 						int i = 0;
 					foreach(XElement q in wareHouseId.ToArray()) {
-						string wareName = q.Value;
-                        if (string.Equals(wareName,"150")) {
+						string wareId = q.Value;
+                        if (string.Equals(wareId,"150")) {
 						lblStock.Items.Add("東日本：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"110")) {
+						} else if (string.Equals(wareId,"110")) {
 						lblStock.Items.Add("西日本：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"190")) {
+						} else if (string.Equals(wareId,"190")) {
 						lblStock.Items.Add("札幌：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"130")) {
+						} else if (string.Equals(wareId,"130")) {
 						lblStock.Items.Add("千葉船橋：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"400")) {
+						} else if (string.Equals(wareId,"400")) {
 						lblStock.Items.Add("大阪八尾：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"170")) {
+						} else if (string.Equals(wareId,"170")) {
 						lblStock.Items.Add("福岡：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"440")) {
+						} else if (string.Equals(wareId,"440")) {
 						lblStock.Items.Add("沖縄：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"430")) {
+						} else if (string.Equals(wareId,"430")) {
 						lblStock.Items.Add("大阪貝塚：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"160")) {
+						} else if (string.Equals(wareId,"160")) {
 						lblStock.Items.Add("松山：" + (string)stockvol[i]);
-						} else if (string.Equals(wareName,"140")) {
+						} else if (string.Equals(wareId,"140")) {
 						lblStock.Items.Add("徳島：" + (string)stockvol[i]);
 						}
 						// The index advances even for unlisted warehouse IDs, which keeps the
